@@ -1,5 +1,12 @@
 public partial class RMScript : RandomMap
 {
+    // The game calls this; each human player is set up.
+    public override void Generate()
+    {
+        foreach (int playerId in HumanPlayers)
+            SetupHumanPlayer(playerId);
+    }
+
     /// <summary>
     /// Forbidding everything must come before the enables below, or the enables would be overridden
     /// and nothing would stay available.
